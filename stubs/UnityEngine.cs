@@ -1,4 +1,4 @@
-// Stands in for the Unity engine, so that src/ builds and runs outside Unity.
+// Stands in for the Unity engine.
 using System;
 using System.IO;
 
